@@ -1,0 +1,625 @@
+#pragma warning disable
+using System;
+using UnityEngine;
+using UnityEngine.Scripting;
+using Object = UnityEngine.Object;
+
+namespace Unity.VisualScripting.Generated.Aot
+{
+    /// <summary>
+    /// The preserve attribute keeps this class and its members through managed code stripping, even
+    /// though nothing in the build calls them. Each method body exists only so the ahead-of-time
+    /// compiler sees the operator calls and the generic invoker types it contains, and compiles
+    /// native code for them. Removing a method can make the matching visual scripting node fail at
+    /// runtime on platforms that cannot generate code on the fly, while the editor keeps working.
+    /// </summary>
+    [Preserve]
+    public class AotStubs
+    {
+		/// <summary>
+		/// Each method is named after the declaring type and the operator, as type name plus
+		/// op_Equality, op_Inequality or op_Implicit. These names match the compiled names of the
+		/// operators the visual scripting runtime looks up.
+		/// </summary>
+		[Preserve]
+		public static void TMPro_TextContainer_op_Inequality()
+		{
+			TMPro.TextContainer a = default;
+			TMPro.TextContainer b = default;
+			// The result is never used. The comparison is here so the operator itself is
+			// referenced from code that is kept. A Unity null check on two default references
+			// compares as equal, which is harmless because this method is never meant to run.
+			var ab = a != b;
+			// The type arguments are Object, not TextContainer, because the equality and
+			// inequality operators used here are declared on UnityEngine.Object. The reflected
+			// method takes two Object parameters and returns bool, so this generic shape must
+			// match that signature exactly for the invoker to bind to it. The same instantiation
+			// serves every type in this class, and each stub repeats it so that no single method
+			// removal drops it.
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			// The arguments are both null, so a real call here would only compare two missing
+			// objects. The call is kept so the compiler emits the invoker's Invoke path with this
+			// exact argument list.
+			e.Invoke(null, a, b);
+			// This second call, with no operator arguments, pulls in a different Invoke overload
+			// on the same invoker. The runtime may take either path, so both must exist in native
+			// code.
+			e.Invoke(null);
+		}
+		/// <summary>
+		/// TextMeshPro and TextMeshProUGUI each get a full set of three stubs, even though their
+		/// operators resolve to the same base operators, because graphs may reference either type.
+		/// </summary>
+		[Preserve]
+		public static void TMPro_TextMeshPro_op_Implicit()
+		{
+			TMPro.TextMeshPro a = default;
+			// The implicit conversion to bool is the engine's truth test on an Object, which is
+			// false for null and for destroyed objects. Assigning to a bool forces that operator
+			// into the build.
+			bool ab = a;
+			// The truth test takes one Object and returns bool, so this invoker takes one argument
+			// type and one result type. A different shape would not match the reflected operator.
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		/// <summary>
+		/// The equality stubs mirror the inequality ones. Both are needed because a graph may use
+		/// either node, and each maps to its own compiled operator.
+		/// </summary>
+		[Preserve]
+		public static void TMPro_TextMeshPro_op_Equality()
+		{
+			TMPro.TextMeshPro a = default;
+			TMPro.TextMeshPro b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TextMeshPro_op_Inequality()
+		{
+			TMPro.TextMeshPro a = default;
+			TMPro.TextMeshPro b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TextMeshProUGUI_op_Implicit()
+		{
+			TMPro.TextMeshProUGUI a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TextMeshProUGUI_op_Equality()
+		{
+			TMPro.TextMeshProUGUI a = default;
+			TMPro.TextMeshProUGUI b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TextMeshProUGUI_op_Inequality()
+		{
+			TMPro.TextMeshProUGUI a = default;
+			TMPro.TextMeshProUGUI b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Asset_op_Implicit()
+		{
+			TMPro.TMP_Asset a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Asset_op_Equality()
+		{
+			TMPro.TMP_Asset a = default;
+			TMPro.TMP_Asset b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Asset_op_Inequality()
+		{
+			TMPro.TMP_Asset a = default;
+			TMPro.TMP_Asset b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_ColorGradient_op_Implicit()
+		{
+			TMPro.TMP_ColorGradient a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_ColorGradient_op_Equality()
+		{
+			TMPro.TMP_ColorGradient a = default;
+			TMPro.TMP_ColorGradient b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_ColorGradient_op_Inequality()
+		{
+			TMPro.TMP_ColorGradient a = default;
+			TMPro.TMP_ColorGradient b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Dropdown_op_Implicit()
+		{
+			TMPro.TMP_Dropdown a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Dropdown_op_Equality()
+		{
+			TMPro.TMP_Dropdown a = default;
+			TMPro.TMP_Dropdown b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Dropdown_op_Inequality()
+		{
+			TMPro.TMP_Dropdown a = default;
+			TMPro.TMP_Dropdown b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_FontAsset_op_Implicit()
+		{
+			TMPro.TMP_FontAsset a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_FontAsset_op_Equality()
+		{
+			TMPro.TMP_FontAsset a = default;
+			TMPro.TMP_FontAsset b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_FontAsset_op_Inequality()
+		{
+			TMPro.TMP_FontAsset a = default;
+			TMPro.TMP_FontAsset b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_InputField_op_Implicit()
+		{
+			TMPro.TMP_InputField a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_InputField_op_Equality()
+		{
+			TMPro.TMP_InputField a = default;
+			TMPro.TMP_InputField b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_InputField_op_Inequality()
+		{
+			TMPro.TMP_InputField a = default;
+			TMPro.TMP_InputField b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_InputValidator_op_Implicit()
+		{
+			TMPro.TMP_InputValidator a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_InputValidator_op_Equality()
+		{
+			TMPro.TMP_InputValidator a = default;
+			TMPro.TMP_InputValidator b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_InputValidator_op_Inequality()
+		{
+			TMPro.TMP_InputValidator a = default;
+			TMPro.TMP_InputValidator b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
+		{
+			// This stub uses Object directly instead of the named type, so only the base operators
+			// are referenced here. The method name still follows the type so the pattern stays the
+			// same as the rest of the class.
+			Object a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
+		{
+			Object a = default;
+			Object b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
+		{
+			Object a = default;
+			Object b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
+		{
+			TMPro.TMP_ScrollbarEventHandler a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
+		{
+			TMPro.TMP_ScrollbarEventHandler a = default;
+			TMPro.TMP_ScrollbarEventHandler b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
+		{
+			TMPro.TMP_ScrollbarEventHandler a = default;
+			TMPro.TMP_ScrollbarEventHandler b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SelectionCaret_op_Implicit()
+		{
+			TMPro.TMP_SelectionCaret a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SelectionCaret_op_Equality()
+		{
+			TMPro.TMP_SelectionCaret a = default;
+			TMPro.TMP_SelectionCaret b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SelectionCaret_op_Inequality()
+		{
+			TMPro.TMP_SelectionCaret a = default;
+			TMPro.TMP_SelectionCaret b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Settings_op_Implicit()
+		{
+			TMPro.TMP_Settings a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Settings_op_Equality()
+		{
+			TMPro.TMP_Settings a = default;
+			TMPro.TMP_Settings b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Settings_op_Inequality()
+		{
+			TMPro.TMP_Settings a = default;
+			TMPro.TMP_Settings b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
+		{
+			TMPro.TMP_SpriteAnimator a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SpriteAnimator_op_Equality()
+		{
+			TMPro.TMP_SpriteAnimator a = default;
+			TMPro.TMP_SpriteAnimator b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
+		{
+			TMPro.TMP_SpriteAnimator a = default;
+			TMPro.TMP_SpriteAnimator b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SpriteAsset_op_Implicit()
+		{
+			TMPro.TMP_SpriteAsset a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SpriteAsset_op_Equality()
+		{
+			TMPro.TMP_SpriteAsset a = default;
+			TMPro.TMP_SpriteAsset b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SpriteAsset_op_Inequality()
+		{
+			TMPro.TMP_SpriteAsset a = default;
+			TMPro.TMP_SpriteAsset b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_StyleSheet_op_Implicit()
+		{
+			TMPro.TMP_StyleSheet a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_StyleSheet_op_Equality()
+		{
+			TMPro.TMP_StyleSheet a = default;
+			TMPro.TMP_StyleSheet b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_StyleSheet_op_Inequality()
+		{
+			TMPro.TMP_StyleSheet a = default;
+			TMPro.TMP_StyleSheet b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SubMesh_op_Implicit()
+		{
+			TMPro.TMP_SubMesh a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SubMesh_op_Equality()
+		{
+			TMPro.TMP_SubMesh a = default;
+			TMPro.TMP_SubMesh b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SubMesh_op_Inequality()
+		{
+			TMPro.TMP_SubMesh a = default;
+			TMPro.TMP_SubMesh b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SubMeshUI_op_Implicit()
+		{
+			TMPro.TMP_SubMeshUI a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SubMeshUI_op_Equality()
+		{
+			TMPro.TMP_SubMeshUI a = default;
+			TMPro.TMP_SubMeshUI b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_SubMeshUI_op_Inequality()
+		{
+			TMPro.TMP_SubMeshUI a = default;
+			TMPro.TMP_SubMeshUI b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		/// <summary>
+		/// The base text type has its own stubs as well, since graph variables are often typed as
+		/// the base text class rather than a concrete one.
+		/// </summary>
+		[Preserve]
+		public static void TMPro_TMP_Text_op_Implicit()
+		{
+			TMPro.TMP_Text a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Text_op_Equality()
+		{
+			TMPro.TMP_Text a = default;
+			TMPro.TMP_Text b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void TMPro_TMP_Text_op_Inequality()
+		{
+			TMPro.TMP_Text a = default;
+			TMPro.TMP_Text b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		/// <summary>
+		/// The UI button stubs follow the same three-operator pattern as the text types. A graph
+		/// comparing or truth-testing a button needs these to resolve in an ahead-of-time build.
+		/// </summary>
+		[Preserve]
+		public static void UnityEngine_UI_Button_op_Implicit()
+		{
+			UnityEngine.UI.Button a = default;
+			bool ab = a;
+			var c = new StaticFunctionInvoker<Object, bool>(null);
+			c.Invoke(null, a);
+			c.Invoke(null);
+		}
+		[Preserve]
+		public static void UnityEngine_UI_Button_op_Equality()
+		{
+			UnityEngine.UI.Button a = default;
+			UnityEngine.UI.Button b = default;
+			var ab = a == b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+		[Preserve]
+		public static void UnityEngine_UI_Button_op_Inequality()
+		{
+			UnityEngine.UI.Button a = default;
+			UnityEngine.UI.Button b = default;
+			var ab = a != b;
+			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
+			e.Invoke(null, a, b);
+			e.Invoke(null);
+		}
+    }
+}
