@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// runtime on platforms that cannot generate code on the fly, while the editor keeps working.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Each method is named after the declaring type and the operator, as type name plus
