@@ -32,15 +32,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // Naming this closed generic type makes the ahead-of-time compiler emit
             // StaticFunctionInvoker for two UnityEngine.Object arguments and a bool result. Graphs
             // build invokers through reflection at run time, and on AOT platforms a generic shape
-            // that was never compiled cannot be created then. The cast only gives the null a type
-            // for the constructor call; no method is looked up here.
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            // The typed casts pick the Invoke overload that takes both operands, so that
-            // overload's body is compiled for this closed type.
-            invoker0.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
+            // that was never compiled cannot be created then. No method is looked up here.
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            // Passing both operands picks the Invoke overload that takes them, so that overload's
+            // body is compiled for this closed type.
+            invoker.Invoke(null, obj1, obj2);
             // Calling with only the target reaches the other Invoke overload, so both paths exist
             // in the build.
-            invoker0.Invoke((null));
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,9 +55,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)obj1;
             // One argument with a bool result is a different generic shape from the two-argument
             // comparison, so it needs its own instantiation.
-            var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker1.Invoke((null), (UnityEngine.Object) obj1);
-            invoker1.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -69,9 +68,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same pattern for ==. With both operands null it yields true, while !=
             // gives false.
             _ = obj1 == obj2;
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker2.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker2.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -80,12 +79,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            // This names the same closed type as invoker0, so it adds no new generic code. The
-            // numeric suffix keeps counting across methods and only keeps the local names
-            // distinct.
-            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker3.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker3.Invoke((null));
+            // This names the same closed type as the first stub, so it adds no new generic code.
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -97,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker4.Invoke((null), (UnityEngine.Object) obj1);
-            invoker4.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -108,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker5.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker5.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -119,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker6.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker6.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -133,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker7.Invoke((null), (UnityEngine.Object) obj1);
-            invoker7.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -144,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker8.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker8.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -155,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker9.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker9.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -169,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker10.Invoke((null), (UnityEngine.Object) obj1);
-            invoker10.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker11.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker11.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -191,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker12.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker12.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -205,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker13.Invoke((null), (UnityEngine.Object) obj1);
-            invoker13.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -216,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker14.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker14.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -227,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker15.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker15.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -241,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker16.Invoke((null), (UnityEngine.Object) obj1);
-            invoker16.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -252,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker17.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker17.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -263,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker18.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker18.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -277,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker19.Invoke((null), (UnityEngine.Object) obj1);
-            invoker19.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -288,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker20.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker20.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -299,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker21.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker21.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -312,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker22.Invoke((null), (UnityEngine.Object) obj1);
-            invoker22.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -323,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker23.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker23.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -334,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker24.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker24.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -347,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker25.Invoke((null), (UnityEngine.Object) obj1);
-            invoker25.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -358,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker26.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker26.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -369,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker27.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker27.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -383,9 +380,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker28.Invoke((null), (UnityEngine.Object) obj1);
-            invoker28.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -394,9 +391,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker29.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker29.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -405,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker30.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker30.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -418,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker31.Invoke((null), (UnityEngine.Object) obj1);
-            invoker31.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -429,9 +426,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker32.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker32.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -440,9 +437,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker33.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker33.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -454,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker34.Invoke((null), (UnityEngine.Object) obj1);
-            invoker34.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -465,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker35.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker35.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -476,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker36.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker36.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -490,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker37.Invoke((null), (UnityEngine.Object) obj1);
-            invoker37.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -501,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker38.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker38.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -512,9 +509,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker39.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker39.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -525,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker40.Invoke((null), (UnityEngine.Object) obj1);
-            invoker40.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -536,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker41.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker41.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -547,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker42.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker42.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -561,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker43.Invoke((null), (UnityEngine.Object) obj1);
-            invoker43.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -572,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker44.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker44.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -583,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker45.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker45.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -596,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker46.Invoke((null), (UnityEngine.Object) obj1);
-            invoker46.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -607,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker47.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker47.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -618,9 +615,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker48.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker48.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -631,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker49.Invoke((null), (UnityEngine.Object) obj1);
-            invoker49.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -642,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker50.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker50.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -653,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker51.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker51.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -666,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker52.Invoke((null), (UnityEngine.Object) obj1);
-            invoker52.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -677,9 +674,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker53.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker53.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -688,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 != obj2;
-            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker54.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker54.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -702,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj1 = null;
             _ = (bool)obj1;
-            var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker55.Invoke((null), (UnityEngine.Object) obj1);
-            invoker55.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -716,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj1 = null;
             UnityEngine.Object obj2 = null;
             _ = obj1 == obj2;
-            var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(((MethodInfo) null));
-            invoker56.Invoke((null), (UnityEngine.Object) obj1, (UnityEngine.Object) obj2);
-            invoker56.Invoke((null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null);
         }
     }
 }
