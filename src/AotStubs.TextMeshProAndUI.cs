@@ -29,7 +29,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The result is never used. The comparison is here so the operator itself is
 			// referenced from code that is kept. A Unity null check on two default references
 			// compares as equal, which is harmless because this method is never meant to run.
-			var ab = a != b;
+			var result = a != b;
 			// The type arguments are Object, not TextContainer, because the equality and
 			// inequality operators used here are declared on UnityEngine.Object. The reflected
 			// method takes two Object parameters and returns bool, so this generic shape must
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The implicit conversion to bool is the engine's truth test on an Object, which is
 			// false for null and for destroyed objects. Assigning to a bool forces that operator
 			// into the build.
-			bool ab = a;
+			bool result = a;
 			// The truth test takes one Object and returns bool, so this invoker takes one argument
 			// type and one result type. A different shape would not match the reflected operator.
 			var c = new StaticFunctionInvoker<Object, bool>(null);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshPro a = default;
 			TMPro.TextMeshPro b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshPro a = default;
 			TMPro.TextMeshPro b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 			TMPro.TextMeshProUGUI a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshProUGUI a = default;
 			TMPro.TextMeshProUGUI b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TextMeshProUGUI a = default;
 			TMPro.TextMeshProUGUI b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
 			TMPro.TMP_Asset a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Asset a = default;
 			TMPro.TMP_Asset b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Asset a = default;
 			TMPro.TMP_Asset b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 			TMPro.TMP_ColorGradient a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ColorGradient a = default;
 			TMPro.TMP_ColorGradient b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ColorGradient a = default;
 			TMPro.TMP_ColorGradient b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
 			TMPro.TMP_Dropdown a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Dropdown a = default;
 			TMPro.TMP_Dropdown b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Dropdown a = default;
 			TMPro.TMP_Dropdown b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 			TMPro.TMP_FontAsset a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_FontAsset a = default;
 			TMPro.TMP_FontAsset b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_FontAsset a = default;
 			TMPro.TMP_FontAsset b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
 			TMPro.TMP_InputField a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_InputField a = default;
 			TMPro.TMP_InputField b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_InputField a = default;
 			TMPro.TMP_InputField b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
 			TMPro.TMP_InputValidator a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_InputValidator a = default;
 			TMPro.TMP_InputValidator b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_InputValidator a = default;
 			TMPro.TMP_InputValidator b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// are referenced here. The method name still follows the type so the pattern stays the
 			// same as the rest of the class.
 			Object a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = default;
 			Object b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object a = default;
 			Object b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
 			TMPro.TMP_ScrollbarEventHandler a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ScrollbarEventHandler a = default;
 			TMPro.TMP_ScrollbarEventHandler b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_ScrollbarEventHandler a = default;
 			TMPro.TMP_ScrollbarEventHandler b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
 			TMPro.TMP_SelectionCaret a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SelectionCaret a = default;
 			TMPro.TMP_SelectionCaret b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SelectionCaret a = default;
 			TMPro.TMP_SelectionCaret b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{
 			TMPro.TMP_Settings a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Settings a = default;
 			TMPro.TMP_Settings b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Settings a = default;
 			TMPro.TMP_Settings b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
 			TMPro.TMP_SpriteAnimator a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SpriteAnimator a = default;
 			TMPro.TMP_SpriteAnimator b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SpriteAnimator a = default;
 			TMPro.TMP_SpriteAnimator b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
 			TMPro.TMP_SpriteAsset a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SpriteAsset a = default;
 			TMPro.TMP_SpriteAsset b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SpriteAsset a = default;
 			TMPro.TMP_SpriteAsset b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
 			TMPro.TMP_StyleSheet a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_StyleSheet a = default;
 			TMPro.TMP_StyleSheet b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_StyleSheet a = default;
 			TMPro.TMP_StyleSheet b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			TMPro.TMP_SubMesh a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SubMesh a = default;
 			TMPro.TMP_SubMesh b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SubMesh a = default;
 			TMPro.TMP_SubMesh b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -530,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			TMPro.TMP_SubMeshUI a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SubMeshUI a = default;
 			TMPro.TMP_SubMeshUI b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_SubMeshUI a = default;
 			TMPro.TMP_SubMeshUI b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			TMPro.TMP_Text a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Text a = default;
 			TMPro.TMP_Text b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			TMPro.TMP_Text a = default;
 			TMPro.TMP_Text b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.UI.Button a = default;
-			bool ab = a;
+			bool result = a;
 			var c = new StaticFunctionInvoker<Object, bool>(null);
 			c.Invoke(null, a);
 			c.Invoke(null);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.UI.Button a = default;
 			UnityEngine.UI.Button b = default;
-			var ab = a == b;
+			var result = a == b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
@@ -616,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.UI.Button a = default;
 			UnityEngine.UI.Button b = default;
-			var ab = a != b;
+			var result = a != b;
 			var e = new StaticFunctionInvoker<Object, Object, bool>(null);
 			e.Invoke(null, a, b);
 			e.Invoke(null);
