@@ -59,15 +59,15 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SaveSlot_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             // The explicit cast still binds to the implicit operator, because no explicit one is
-            // declared on UnityEngine.Object. A null target converts to false.
-            var result = (System.Boolean)target;
+            // declared on UnityEngine.Object. A null operand converts to false.
+            var result = (System.Boolean)operand;
             // The invoker has one type argument fewer than the comparison entries, because the
             // conversion takes a single operand and returns Boolean.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // The null first argument is the static target; the second is the single operand.
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -105,10 +105,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SaveSlotsMenu_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -142,10 +142,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SlotNamingMenu_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -178,10 +178,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void McGuffinCounter_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -214,10 +214,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ParticleDestroy_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -250,10 +250,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PickUp_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -286,10 +286,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void MainMenuButton_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -318,10 +318,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PauseButton_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -355,10 +355,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ResumeButton_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -387,10 +387,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void FountainRespawn_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -419,10 +419,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void HeartsUI_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -455,10 +455,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PlayerController_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -487,10 +487,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PlayerHealth_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -519,10 +519,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void AreaEntrance_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -551,10 +551,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void AreaExit_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -587,10 +587,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void CameraController_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -619,10 +619,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void EssentialsLoader_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -651,10 +651,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void EventSystemSpawner_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -683,10 +683,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UIFade_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -719,10 +719,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void WarpController_op_Implicit()
         {
-            UnityEngine.Object target = null;
-            var result = (System.Boolean)target;
+            UnityEngine.Object operand = null;
+            var result = (System.Boolean)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker.Invoke(null, target);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
     }
