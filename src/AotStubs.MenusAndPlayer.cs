@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SaveSlot_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            // The explicit cast still binds to the implicit operator, because no explicit one is
-            // declared on UnityEngine.Object. A null operand converts to false.
-            var result = (System.Boolean)operand;
+            // Assigning to a bool binds to UnityEngine.Object's implicit conversion operator. A null
+            // operand converts to false.
+            bool result = operand;
             // The invoker has one type argument fewer than the comparison entries, because the
             // conversion takes a single operand and returns Boolean.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SaveSlotsMenu_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SlotNamingMenu_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void McGuffinCounter_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ParticleDestroy_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PickUp_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void MainMenuButton_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PauseButton_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ResumeButton_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FountainRespawn_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void HeartsUI_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerController_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerHealth_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AreaEntrance_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AreaExit_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CameraController_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -620,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EssentialsLoader_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -652,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EventSystemSpawner_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UIFade_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
@@ -720,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WarpController_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            var result = (System.Boolean)operand;
+            bool result = operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);

@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's bool conversion is false both for a null reference and for an object whose
             // native side has been destroyed, which a plain reference check would miss. With the
             // null used here it yields false.
-            b = ((bool)o);
+            b = o;
             // Only two type arguments appear here: one operand and the bool result. This closed
             // type differs from the comparison invoker, so the truth-test stubs must name it
             // themselves.
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -447,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -692,7 +692,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
@@ -732,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object o = null;
             bool b;
-            b = ((bool)o);
+            b = o;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
