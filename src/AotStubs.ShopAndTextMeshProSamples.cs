@@ -3,9 +3,7 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine.Scripting;
     using System;
     using Unity.VisualScripting;
-    using Unity.VisualScripting.FullSerializer;
     using UnityEngine;
-    using Random = System.Random;
     
     public partial class AotStubs
     {

@@ -1,16 +1,10 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
     using System;
-    using System.Reflection;
-    using System.Linq.Expressions;
     using Unity.VisualScripting;
     using UnityEngine;
-    using UnityEngine.UI;
     using UnityEngine.Scripting;
-    using UnityEngine.Rendering;
-    using UnityEngine.Serialization;
     using Object = UnityEngine.Object;
-    using Random = UnityEngine.Random;
 
     public partial class AotStubs
     {

@@ -21,10 +21,6 @@ namespace UnityEngine
             return !ReferenceEquals(exists, null);
         }
     }
-
-    public static class Random
-    {
-    }
 }
 
 namespace UnityEngine.Scripting
@@ -41,12 +37,4 @@ namespace UnityEngine.UI
     public class Button : UnityEngine.Object
     {
     }
-}
-
-namespace UnityEngine.Rendering
-{
-}
-
-namespace UnityEngine.Serialization
-{
 }

@@ -46,7 +46,3 @@ namespace Unity.VisualScripting
         }
     }
 }
-
-namespace Unity.VisualScripting.FullSerializer
-{
-}
