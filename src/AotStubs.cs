@@ -57,9 +57,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void MovementOverrideExample_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			// The explicit cast calls UnityEngine.Object's implicit conversion to bool, Unity's
+			// The assignment calls UnityEngine.Object's implicit conversion to bool, Unity's
 			// existence test. For the null operand here the result is false.
-			bool result = (bool)operand;
+			bool result = operand;
 			// This form has two type arguments, one operand and the bool result, which matches the
 			// one-parameter conversion. The three-argument form used for equality would not match
 			// it.
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ShriekerMovement_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void SkeletonMovement_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Boulder_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Breakable_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void SpikeController_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void InventoryManager_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void RupeeWallet_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Arrow_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Bomb_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Boomerang_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -421,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Item_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ItemDisplay_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -485,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void McGuffin_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DaylightController_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void LanternController_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DeleteButton_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void MainMenu_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Menu_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void PlayButton_op_Implicit()
 		{
 			UnityEngine.Object operand = null;
-			bool result = (bool)operand;
+			bool result = operand;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
