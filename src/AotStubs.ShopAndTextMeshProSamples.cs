@@ -22,20 +22,20 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator is declared on UnityEngine.Object and only inherited. Every type's stub
             // therefore names the same operator and the same invoker signature. Null operands are
             // enough, since the body only has to be compiled, not to do useful work.
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
             // Naming the operator directly, inside a method marked [Preserve], keeps the managed
             // linker from stripping it. With both sides null, Unity's overload yields true here.
             // The value does not matter, only that the call is compiled.
-            b = o == o2;
+            result = left == right;
             // The three type arguments mirror the operator signature: two UnityEngine.Object
             // operands and a bool result. A graph node for this operator uses this closed generic
             // type, and an AOT build has it only if compiled code names it somewhere.
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
             // The target is null because the operator is static and has no instance to be called
             // on.
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             // The one-argument call reaches a different Invoke form than the line above, so the
             // typed two-operand path and the loosely typed path are both compiled in.
             invoker.Invoke(null);
@@ -48,14 +48,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void WarpController_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
             // In C#, != compiles to its own op_Inequality method rather than a negated op_Equality
             // call, so it needs its own stub. With two null operands this evaluates to false.
-            b = o != o2;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
@@ -66,17 +66,17 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ShopActivator_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
+            UnityEngine.Object operand = null;
+            bool result;
             // Unity's bool conversion is false both for a null reference and for an object whose
             // native side has been destroyed, which a plain reference check would miss. With the
             // null used here it yields false.
-            b = o;
+            result = operand;
             // Only two type arguments appear here: one operand and the bool result. This closed
             // type differs from the comparison invoker, so the truth-test stubs must name it
             // themselves.
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
@@ -88,59 +88,59 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ShopActivator_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void ShopActivator_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void ShopManager_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void ShopManager_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void ShopManager_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
@@ -151,105 +151,105 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ChatController_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void ChatController_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void ChatController_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void DropdownSample_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void DropdownSample_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void DropdownSample_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void EnvMapAnimator_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void EnvMapAnimator_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void EnvMapAnimator_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
@@ -260,35 +260,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UIManager_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UIManager_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UIManager_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
@@ -299,105 +299,105 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
@@ -408,315 +408,315 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_Benchmark01_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark01_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark01_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark02_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark02_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark02_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark03_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark03_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark03_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_CameraController_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_CameraController_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_CameraController_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_ObjectSpin_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_ShaderPropAnimator_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_SimpleScript_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_SimpleScript_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_SimpleScript_op_Inequality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o != o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left != right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         
@@ -728,23 +728,23 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_SkewTextExample_op_Implicit()
         {
-            UnityEngine.Object o = null;
-            bool b;
-            b = o;
+            UnityEngine.Object operand = null;
+            bool result;
+            result = operand;
             StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void TMPro_Examples_SkewTextExample_op_Equality()
         {
-            UnityEngine.Object o = null;
-            UnityEngine.Object o2 = null;
-            bool b;
-            b = o == o2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool result;
+            result = left == right;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null);
-            invoker.Invoke(null, o, o2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
     }

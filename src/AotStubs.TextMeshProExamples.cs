@@ -17,12 +17,12 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Both operands stay null because the compiler only needs their static types, so no
             // live object has to exist.
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // A bare comparison is not a valid C# statement, so the result goes to a discard. The
             // operator reached is the != declared on UnityEngine.Object, which is the one a graph
             // uses for this type.
-            _ = obj1 != obj2;
+            _ = left != right;
             // Naming this closed generic type makes the ahead-of-time compiler emit
             // StaticFunctionInvoker for two UnityEngine.Object arguments and a bool result. Graphs
             // build invokers through reflection at run time, and on AOT platforms a generic shape
@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Passing both operands picks the Invoke overload that takes them, so that overload's
             // body is compiled for this closed type.
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             // Calling with only the target reaches the other Invoke overload, so both paths exist
             // in the build.
             invoker.Invoke(null);
@@ -43,39 +43,39 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TeleType_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
+            UnityEngine.Object operand = null;
             // The explicit cast reaches UnityEngine.Object's bool conversion, which a graph uses
             // for a true/false check on an object. On null it yields false.
-            _ = (bool)obj1;
+            _ = (bool)operand;
             // One argument with a bool result is a different generic shape from the two-argument
             // comparison, so it needs its own instantiation.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TeleType_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // This is the same pattern for ==. With both operands null it yields true, while !=
             // gives false.
-            _ = obj1 == obj2;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TeleType_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             // This names the same closed type as the first stub, so it adds no new generic code.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -86,32 +86,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TextConsoleSimulator_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TextConsoleSimulator_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TextConsoleSimulator_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -122,32 +122,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TextMeshProFloatingText_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TextMeshProFloatingText_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TextMeshProFloatingText_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -158,32 +158,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TextMeshSpawner_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TextMeshSpawner_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TextMeshSpawner_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -194,32 +194,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMPro_InstructionOverlay_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMPro_InstructionOverlay_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMPro_InstructionOverlay_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -230,32 +230,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_ExampleScript_01_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_ExampleScript_01_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_ExampleScript_01_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -266,32 +266,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_FrameRateCounter_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_FrameRateCounter_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_FrameRateCounter_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -301,32 +301,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_TextEventCheck_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextEventCheck_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextEventCheck_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -336,32 +336,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -372,32 +372,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_TextSelector_A_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextSelector_A_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextSelector_A_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -407,32 +407,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_TextSelector_B_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextSelector_B_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_TextSelector_B_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -443,32 +443,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_TMP_UiFrameRateCounter_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -479,32 +479,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexColorCycler_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexColorCycler_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexColorCycler_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -514,32 +514,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexJitter_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexJitter_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexJitter_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -550,32 +550,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -585,32 +585,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexShakeB_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeB_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexShakeB_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -620,32 +620,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_VertexZoom_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexZoom_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_VertexZoom_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -655,32 +655,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_WarpTextExample_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_WarpTextExample_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_WarpTextExample_op_Inequality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 != obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
 
@@ -691,10 +691,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Implicit()
         {
-            UnityEngine.Object obj1 = null;
-            _ = (bool)obj1;
+            UnityEngine.Object operand = null;
+            _ = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -704,11 +704,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Equality()
         {
-            UnityEngine.Object obj1 = null;
-            UnityEngine.Object obj2 = null;
-            _ = obj1 == obj2;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            _ = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, obj1, obj2);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
     }
